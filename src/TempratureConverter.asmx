@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="TempratureConverter.asmx.cs" Class="jQuery.AjaxWebServiceCall.TempratureConverter" %>
